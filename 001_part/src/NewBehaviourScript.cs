@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class NewBehaviourScript : MonoBehaviour {
+	public NewBehaviourScript() => cornSpeed = 40;
+
+	public void Update() {
+		if (Input.GetKey("a"))
+			this.transform.Rotate(Vector3.right * (float) cornSpeed * Time.deltaTime);
+	}
+}

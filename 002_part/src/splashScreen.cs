@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public partial class splashScreen : MonoBehaviour {
+
+	// Update is called once per frame
+	void Update () {
+		//Vertical
+		if(Input.GetAxis("Vertical")==1){
+			Application.LoadLevel(SceneName);
+		}
+	}
+}
