@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class NewBehaviourScript : MonoBehaviour {
+	public int cornSpeed;
 	public NewBehaviourScript() => cornSpeed = 40;
 
 	public void Update() {

@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PhysicsWalker : MonoBehaviour {
+	public float maxSpeed, force, jumpSpeed;
+	public int state;
+	public bool grounded, doubleJump;
 	public PhysicsWalker() {
 		maxSpeed = 7f;
 		force = 8f;

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class collectItem : MonoBehaviour {
+	public AudioClip myClip;
+	public Vector3 audioPos;
 	public collectItem() { }
 
 	public void OnTriggerEnter(Collider obj) {

@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class walk_cycle : MonoBehaviour {
+	public float state;
 	public walk_cycle() => state = 0f;
 
 	public void Update() {

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class splashScreen : MonoBehaviour {
+	public string SceneName;
 
 	// Update is called once per frame
 	void Update () {
