@@ -17,13 +17,13 @@ public partial class PhysicsWalker : MonoBehaviour {
 	public void Awake() => this.rigidbody.freezeRotation = true;
 
 	public void OnCollisionEnter() {
-		state = checked(state + 1);
+		state++;
 		if (state > 0)
 			grounded = true;
 	}
 
 	public void OnCollisionExit() {
-		state = checked(state - 1);
+		state--;
 		if (state < 1) {
 			grounded = false;
 			state = 0;
@@ -47,14 +47,12 @@ public partial class PhysicsWalker : MonoBehaviour {
 	public void Update() {
 		bool jumpPressed = Input.GetButtonDown("Jump");
 		if (jumpPressed && grounded) {
-			float jumpVelocity = this.rigidbody.velocity.y + jumpSpeed;
 			Vector3 velocity = this.rigidbody.velocity;
-			velocity.y = jumpVelocity;
+			velocity.y += jumpSpeed;
 			this.rigidbody.velocity = velocity;
 		} else if (jumpPressed && !grounded && !doubleJump) {
-			float airJumpVelocity = this.rigidbody.velocity.y + jumpSpeed / 2;
 			Vector3 airVelocity = this.rigidbody.velocity;
-			airVelocity.y = airJumpVelocity;
+			airVelocity.y += jumpSpeed / 2;
 			this.rigidbody.velocity = airVelocity;
 			doubleJump = true;
 		}
