@@ -7,6 +7,6 @@ public partial class NewBehaviourScript : MonoBehaviour {
 
 	public void Update() {
 		if (Input.GetKey("a"))
-			this.transform.Rotate(Vector3.right * (float) cornSpeed * Time.deltaTime);
+			this.transform.Rotate(Vector3.right * cornSpeed * Time.deltaTime);
 	}
 }

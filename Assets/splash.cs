@@ -5,7 +5,7 @@ public class splash : MonoBehaviour {
 	public splash() { }
 
 	public void Update() {
-		if (!(Input.GetAxis("Vertical") == 0f))
+		if (Input.GetAxis("Vertical") != 0f)
 			Application.LoadLevel("game");
 	}
 }

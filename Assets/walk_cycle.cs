@@ -6,7 +6,7 @@ public partial class walk_cycle : MonoBehaviour {
 	public walk_cycle() => state = 0f;
 
 	public void Update() {
-		if (!(Input.GetAxis("Vertical") == 0f))
+		if (Input.GetAxis("Vertical") != 0f)
 			this.animation.Play("walk");
 		else
 			this.animation.Stop("walk");
